@@ -1,0 +1,9 @@
+namespace PayLib.Entity.AliPayF2F
+{
+    /// <summary>
+    /// 业务请求参数
+    /// </summary>
+    public interface IBizContent
+    {
+    }
+}
