@@ -84,5 +84,57 @@ namespace PayLib.Tests
             Assert.Equal(3550, info.pay_amount);
             Assert.Equal("http://127.0.0.1/h5/order", Assert.IsType<redirect_page_web>(info.redirect_Page).url);
         }
+
+        [Fact]
+        public void OnlyExactPageTypesAttachALink()
+        {
+            MsgTemplate msg = (MsgTemplate)new MedicalAssistantApi().getMsgTemplate(Param(MsgTemplateStatus.预约挂号, "35"), "Web");
+
+            Assert.Null(msg.business_info.redirect_Page);
+        }
+
+        [Fact]
+        public void AStatusThatNoBuilderServesReturnsThePreviousMessage()
+        {
+            MedicalAssistantApi api = new MedicalAssistantApi();
+            Assert.Null(api.getMsgTemplate(Param(1501099, "35")));
+
+            IMsg previous = api.getMsgTemplate(Param(MsgTemplateStatus.预约挂号, "35"));
+            Assert.Same(previous, api.getMsgTemplate(Param(1501099, "35")));
+        }
+
+        [Fact]
+        public void AGivenMemoIsKeptAndAMissingOneTakesTheBuilderDefault()
+        {
+            MedicalAssistantInitParam param = Param(MsgTemplateStatus.预约挂号, "35");
+            MsgTemplate1501001 defaulted = (MsgTemplate1501001)((MsgTemplate)new MedicalAssistantApi().getMsgTemplate(param)).business_info;
+            param.memo = "请携带医保卡";
+            MsgTemplate1501001 given = (MsgTemplate1501001)((MsgTemplate)new MedicalAssistantApi().getMsgTemplate(param)).business_info;
+
+            Assert.Equal("请到自助机完成取号！", defaulted.memo);
+            Assert.Equal("请携带医保卡", given.memo);
+        }
+
+        [Theory]
+        [InlineData("12.50", 1250)]
+        [InlineData("12.345", 1234)]
+        public void YuanTextBecomesCentsDroppingFractionsOfACent(string yuan, int cents)
+        {
+            Assert.Equal(cents, MedicalAssistantApi.ConvertAmountToCentsSafe(yuan));
+        }
+
+        [Theory]
+        [InlineData(" ")]
+        [InlineData("abc")]
+        public void BlankOrBadYuanTextThrows(string yuan)
+        {
+            Assert.Throws<Exception>(() => MedicalAssistantApi.ConvertAmountToCentsSafe(yuan));
+        }
+
+        [Fact]
+        public void IntegerAmountBuildersRejectDecimalText()
+        {
+            Assert.Throws<FormatException>(() => new MedicalAssistantApi().getMsgTemplate(Param(MsgTemplateStatus.门诊待支付, "12.50")));
+        }
     }
 }
