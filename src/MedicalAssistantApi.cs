@@ -40,6 +40,7 @@ namespace PayLib.Entity
             // arguments and read only page_type and param.
             this.page_type = page_type;
             this.param = param;
+            msg = null;
             // The branches test the statuses one after another, and the first match wins. Each
             // status appears only once, so the order does not change the result.
             if (param.status == MsgTemplateStatus.预约挂号)
@@ -147,9 +148,7 @@ namespace PayLib.Entity
             {
                 msg = FollowupStatusMsgTemplate();
             }
-            // When param.status matches none of the branches, msg is not reassigned. The method
-            // then returns whatever an earlier call on this instance left in the field, or null on
-            // the first call.
+            // When param.status matches none of the branches, msg stays null and so does the result.
             return msg;
         }
 

@@ -94,13 +94,13 @@ namespace PayLib.Tests
         }
 
         [Fact]
-        public void AStatusThatNoBuilderServesReturnsThePreviousMessage()
+        public void AStatusThatNoBuilderServesReturnsNullEvenAfterAnEarlierMessage()
         {
             MedicalAssistantApi api = new MedicalAssistantApi();
             Assert.Null(api.getMsgTemplate(Param(1501099, "35")));
 
-            IMsg previous = api.getMsgTemplate(Param(MsgTemplateStatus.预约挂号, "35"));
-            Assert.Same(previous, api.getMsgTemplate(Param(1501099, "35")));
+            api.getMsgTemplate(Param(MsgTemplateStatus.预约挂号, "35"));
+            Assert.Null(api.getMsgTemplate(Param(1501099, "35")));
         }
 
         [Fact]
