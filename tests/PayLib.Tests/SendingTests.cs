@@ -94,13 +94,14 @@ namespace PayLib.Tests
         }
 
         [Fact]
-        public void SubscribeMessageWithoutATemplateInTheSettingsIsSentWithAnEmptyTemplateId()
+        public void RecordNoticeIsSentWithItsTemplateIdAndARejectionComesBack()
         {
+            string templateId = MPConfig.readConfig().createRecordSuccess;
             using (StubServer server = new StubServer("{\"errcode\":40037,\"errmsg\":\"invalid template_id\"}"))
             {
                 SendTemplateMsgRsp reply = TemplateMessageApi.MiniSendTemplateMessage_Deal("token-1", Input(SendType.建档成功通知));
 
-                Assert.Equal("", (string)server.Body["template_id"]);
+                Assert.Equal(templateId, (string)server.Body["template_id"]);
                 Assert.Equal(40037, reply.errcode);
             }
         }

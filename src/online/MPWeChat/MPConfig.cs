@@ -56,6 +56,16 @@ namespace PayLib.Entity.online.MPWeChat
         /// </summary>
         public string inhospitalFail { get; set; }
 
+        /// <summary>
+        /// 建档成功通知模板ID
+        /// </summary>
+        public string createRecordSuccess { get; set; }
+
+        /// <summary>
+        /// 体检报告生成通知模板ID
+        /// </summary>
+        public string checkupReport { get; set; }
+
         [JsonProperty]
         private string charset { get; set; }
 

@@ -57,6 +57,14 @@ namespace PayLib.Entity.online.H5WeChat.TemplateMessage
             {
                 templateId = mpApiConfig.inhospitalFail;
             }
+            else if (input.sendtype == SendType.建档成功通知)
+            {
+                templateId = mpApiConfig.createRecordSuccess;
+            }
+            else if (input.sendtype == SendType.体检报告生成通知)
+            {
+                templateId = mpApiConfig.checkupReport;
+            }
             // The message body is built from the input and the chosen template id; its TemplateId
             // is then passed on as the id that is sent.
             var miniWeChatTemplateMessageBase = new MiniWeChatTemplateMessageBase(input, templateId, null);
