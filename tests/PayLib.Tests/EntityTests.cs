@@ -74,7 +74,7 @@ namespace PayLib.Tests
         [Fact]
         public void RepliesAreReadFromJson()
         {
-            OnlineQuerUseryPhoneRsp phone = JsonConvert.DeserializeObject<OnlineQuerUseryPhoneRsp>(
+            OnlineQueryUserPhoneRsp phone = JsonConvert.DeserializeObject<OnlineQueryUserPhoneRsp>(
                 "{\"errcode\":0,\"errmsg\":\"ok\",\"phone_info\":{\"phoneNumber\":\"+8613800000000\",\"purePhoneNumber\":\"13800000000\",\"countryCode\":\"86\",\"watermark\":{\"timestamp\":1797200000,\"appid\":\"wx01\"}}}");
             Assert.Equal("13800000000", phone.phone_info.purePhoneNumber);
             Assert.Equal("wx01", phone.phone_info.watermark.appid);

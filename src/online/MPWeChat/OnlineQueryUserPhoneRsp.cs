@@ -3,7 +3,7 @@ namespace PayLib.Entity.online.MPWeChat{
     /// Reply to a phone-number lookup for a mini-program user. phone_info may be null when errcode
     /// reports a failure, so check the code first.
     /// </summary>
-    public class OnlineQuerUseryPhoneRsp
+    public class OnlineQueryUserPhoneRsp
     {
         /// <summary>
         /// 错误代码
