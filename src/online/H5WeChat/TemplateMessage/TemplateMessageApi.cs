@@ -97,16 +97,15 @@ namespace PayLib.Entity.online.H5WeChat.TemplateMessage
                 data = data
             };
 
-            // The body is JSON, despite the Xml in the variable names.
-            var server_reqXml = NewTownJsonHelper.Serialize(template);
+            var server_reqJson = NewTownJsonHelper.Serialize(template);
 
             WebUtils webUtils = new WebUtils();
-            var server_rspXml = webUtils.DoPost(server_postUrl, server_reqXml, mpApiConfig.GetCharSet());
+            var server_rspJson = webUtils.DoPost(server_postUrl, server_reqJson, mpApiConfig.GetCharSet());
             // The raw response is logged before parsing, so a reply that fails to convert can
             // still be seen in the log.
-            RaltariaLogger.Info("response：" + server_rspXml);
+            RaltariaLogger.Info("response：" + server_rspJson);
 
-            var sendTemplateMsgRsp = NewTownJsonHelper.Convert<SendTemplateMsgRsp>(server_rspXml, null);
+            var sendTemplateMsgRsp = NewTownJsonHelper.Convert<SendTemplateMsgRsp>(server_rspJson, null);
             return sendTemplateMsgRsp;
         }
     }
