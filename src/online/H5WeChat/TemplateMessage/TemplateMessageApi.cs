@@ -68,8 +68,7 @@ namespace PayLib.Entity.online.H5WeChat.TemplateMessage
             // The message body is built from the input and the chosen template id; its TemplateId
             // is then passed on as the id that is sent.
             var miniWeChatTemplateMessageBase = new MiniWeChatTemplateMessageBase(input, templateId, null);
-            var sendTemplateMsgRsp = MiniSendTemplateMessage(accessToken, input.openid, miniWeChatTemplateMessageBase.TemplateId, miniWeChatTemplateMessageBase, null);
-            return sendTemplateMsgRsp;
+            return MiniSendTemplateMessage(accessToken, input.openid, miniWeChatTemplateMessageBase.TemplateId, miniWeChatTemplateMessageBase, null);
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace PayLib.Entity.online.H5WeChat.TemplateMessage
             // still be seen in the log.
             RaltariaLogger.Info("response：" + server_rspJson);
 
-            var sendTemplateMsgRsp = NewTownJsonHelper.Convert<SendTemplateMsgRsp>(server_rspJson, null);
-            return sendTemplateMsgRsp;
+            return NewTownJsonHelper.Convert<SendTemplateMsgRsp>(server_rspJson, null);
         }
     }
 }
