@@ -75,10 +75,10 @@ namespace PayLib.Entity.GalraLia.Entity
         /// </summary>
         public virtual string GetSign()
         {
-            AopDictionary text = new AopDictionary();
-            text.Add(PROJECTID, projectId);
-            text.Add(TYPE, type);
-            return AopUtils.SignAopRequest(text, PrivateKeyPem, CHARSET, SignType);
+            AopDictionary parameters = new AopDictionary();
+            parameters.Add(PROJECTID, projectId);
+            parameters.Add(TYPE, type);
+            return AopUtils.SignAopRequest(parameters, PrivateKeyPem, CHARSET, SignType);
         }
     }
 }

@@ -143,15 +143,15 @@ namespace PayLib.Entity.GalraLia.Entity
         /// </summary>
         public override string GetSign()
         {
-            AopDictionary text = new AopDictionary();
-            text.Add(PROJECTID, projectId);
-            text.Add(TYPE, type);
+            AopDictionary parameters = new AopDictionary();
+            parameters.Add(PROJECTID, projectId);
+            parameters.Add(TYPE, type);
             // Amount is signed as the exact string given, so "10.00" and "10" yield different
             // signatures for the same sum.
-            text.Add(AMOUNT, amount);
-            text.Add(OUT_TRADE_NO, out_trade_no);
-            text.Add(AUTH_CODE, auth_code);
-            return AopUtils.SignAopRequest(text, PrivateKeyPem, CHARSET, SignType);
+            parameters.Add(AMOUNT, amount);
+            parameters.Add(OUT_TRADE_NO, out_trade_no);
+            parameters.Add(AUTH_CODE, auth_code);
+            return AopUtils.SignAopRequest(parameters, PrivateKeyPem, CHARSET, SignType);
         }
         private string _openid;
 
