@@ -6,11 +6,11 @@ namespace PayLib.Entity.GalraLia.Entity
     /// </summary>
     public class wechatBarPayReverseReq : CommonReq
     {
-        private string out_trade_no1;
+        private string _out_trade_no;
         public string out_trade_no
         {
-            get { return out_trade_no1; }
-            set { out_trade_no1 = value; }
+            get { return _out_trade_no; }
+            set { _out_trade_no = value; }
         }
         public string GetSignUrl()
         {
