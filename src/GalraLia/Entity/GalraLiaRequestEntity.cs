@@ -181,7 +181,7 @@ namespace PayLib.Entity.GalraLia.Entity
         /// cannot change it.
         /// </summary>
         [Newtonsoft.Json.JsonProperty(PropertyName = "type")]
-        public string meath
+        public string method
         {
             get
             {
