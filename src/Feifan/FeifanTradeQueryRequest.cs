@@ -48,7 +48,7 @@ namespace PayLib.Entity.Feifan
         /// 获取当前UTC时间戳（秒）
         /// </summary>
         /// <returns></returns>
-        public override int GetSingTime()
+        public override int GetSignTime()
         {
             // Whole seconds since 1970-01-01 UTC, for example 1700000000. An int overflows after
             // 2038-01-19.

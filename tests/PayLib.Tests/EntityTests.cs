@@ -27,7 +27,7 @@ namespace PayLib.Tests
 
             Assert.Equal("GET /trades-for-his/orders/FF20261214", request.GetSignUrl());
             Assert.Equal("/trades-for-his/orders/FF20261214", request.GetApiName());
-            Assert.InRange(request.GetSingTime(), now - 5, now + 5);
+            Assert.InRange(request.GetSignTime(), now - 5, now + 5);
             Assert.Equal(RequestType.GET, request.GetRequestType());
             Assert.Null(request.GetParameters());
             Assert.Equal("http://127.0.0.1/notify", request.GetNotifyUrl());

@@ -26,7 +26,7 @@ namespace PayLib.Common.Feifan.Utility
         /// <summary>
         /// 获取当前UTC时间戳（秒）
         /// </summary>
-        public abstract int GetSingTime();
+        public abstract int GetSignTime();
 
         /// <summary>
         /// 获取接口名
